@@ -15,6 +15,21 @@ namespace Autodesk.Aec.ArchDACH.DatabaseServices
             this.pDimGroup = pDimGroup;
             InsertWrappers();
         }
+        void InsertWrappers()
+        {
+            unsafe
+            {
+                AecDbDimensionGroup* pGroup = pDimGroup.GetImpObj();
+                int count = Module1.AecDbDimensionGroup_get_DimensionCount(pGroup);
+                m_wrappers = new ArrayList(count);
+                for (int i = 0; i < count; i++)
+                {
+                    IntPtr pDim = (IntPtr)Module1.AecDbDimensionGroup_get_Dimension(pGroup, i);
+                    m_wrappers.Add(global::Autodesk.AutoCAD.Runtime.DisposableWrapper.Create(typeof(Dimension), pDim, false));
+                }
+                GC.KeepAlive(pDimGroup);
+            }
+        }
         public void CopyTo(Dimension[] array, int start) 
         {
             ((ICollection)this).CopyTo((Array)array, start);
