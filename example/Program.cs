@@ -24,7 +24,7 @@ static class Program
         Console.WriteLine($"DictionaryDimensionStyle 0x{dictionary.UnmanagedObject:X}");
 
         AcDbDimension* dimensions = Alloc<AcDbDimension>(count);
-        AcDbDimension** pointers = (AcDbDimension**)NativeMemory.Alloc((nuint)count, (nuint)sizeof(AcDbDimension*));
+        AcDbDimension** pointers = (AcDbDimension**)Alloc<IntPtr>(count);
         for (int i = 0; i < count; i++)
             pointers[i] = dimensions + i;
         AecDbDimensionGroup* nativeGroup = Alloc<AecDbDimensionGroup>(1);
