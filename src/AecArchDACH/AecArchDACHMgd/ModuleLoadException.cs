@@ -23,7 +23,7 @@ namespace CrtImplementationDetails
     [Serializable]
     internal class ModuleLoadExceptionHandlerException : ModuleLoadException
     {
-        private Exception my;
+        private Exception nestedException;
         private const string formatString = "\n{0}: {1}\n--- Start of primary exception ---\n{2}\n--- End of primary exception ---\n\n--- Start of nested exception ---\n{3}\n--- End of nested exception ---\n";
         protected ModuleLoadExceptionHandlerException(
             SerializationInfo info,
@@ -40,18 +40,18 @@ namespace CrtImplementationDetails
 
         public Exception NestedException
         {
-            get { return my; }
-            set { my = value; }
+            get { return nestedException; }
+            set { nestedException = value; }
         }
         public override string ToString()
         {
-            string temp1 = (InnerException != null) ? InnerException.ToString() : string.Empty;
-            string temp2 = (NestedException != null) ? NestedException.ToString() : string.Empty;
+            string innerText = (InnerException != null) ? InnerException.ToString() : string.Empty;
+            string nestedText = (NestedException != null) ? NestedException.ToString() : string.Empty;
             return string.Format(formatString,
                 GetType(),
                 (Message != null) ? Message : string.Empty,
-                (temp1 != null) ? temp1 : string.Empty,
-                (temp2 != null) ? temp2 : string.Empty);
+                (innerText != null) ? innerText : string.Empty,
+                (nestedText != null) ? nestedText : string.Empty);
         }
         [System.Security.SecurityCritical]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
