@@ -32,7 +32,7 @@ namespace Autodesk.Aec.ArchDACH.DatabaseServices
         }
         public void CopyTo(Dimension[] array, int start) 
         {
-            ((ICollection)this).CopyTo((Array)array, start);
+            ((ICollection)this).CopyTo(array, start);
         }
         void ICollection.CopyTo(Array array, int start) 
         {
@@ -112,7 +112,7 @@ class DimensionCollectionEnumerator : IEnumerator
     {
         get
         {
-        return (Dimension)m_col[m_i];
+        return m_col[m_i];
         }
     }
     public virtual bool MoveNext() 
