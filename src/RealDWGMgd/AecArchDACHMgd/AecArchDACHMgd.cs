@@ -9,13 +9,13 @@ internal struct AecRmCString
 	[SpecialName]
 	public static unsafe void CopyConstruct(AecRmCString* target, AecRmCString* source)
 	{
-		Module1.arn(target, source);
+		Module1.AecRmCString_CopyConstruct(target, source);
 	}
 
 	[SpecialName]
 	public unsafe static void Destruct(AecRmCString* target)
 	{
-		Module1.are((cz*)target);
+		Module1.AecRmCString_Destruct((cz*)target);
 	}
 }
 
@@ -25,12 +25,12 @@ internal struct AecDimensionPoint
 	[SpecialName]
 	public unsafe static void CopyConstruct(AecDimensionPoint* target, AecDimensionPoint* source)
 	{
-		Module1.als(target, source);
+		Module1.AecDimensionPoint_CopyConstruct(target, source);
 	}
 
 	[SpecialName]
 	public unsafe static void Destruct(AecDimensionPoint* target)
 	{
-		Module1.alt(target);
+		Module1.AecDimensionPoint_Destruct(target);
 	}
 }
